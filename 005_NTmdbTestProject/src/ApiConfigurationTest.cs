@@ -4,14 +4,7 @@
 
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System;
-using NTmdb.Movies;
-using NTmdb.Enums;
 using System.Web;
-using NTmdb.Core;
-using NTmdb.People;
-using NTmdb.Companies;
-using NTmdb.Discover;
-using NTmdb.Genre;
 
 namespace NTmdb.TestProject
 {
