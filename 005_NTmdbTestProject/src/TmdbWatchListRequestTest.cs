@@ -1,5 +1,3 @@
-using NTmdb.Fakes;
-using Microsoft.QualityTools.Testing.Fakes;
 using System;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 

@@ -69,7 +69,7 @@ namespace NTmdb.Net
             var result = new ApiCallResult { SourceUrl = url };
             try
             {
-                var request = new HttpRequestMessage(new HttpMethod(requestMethod ?? "GET"), GetUri(url, useSecureConnection));
+                var request = new HttpRequestMessage(new HttpMethod(requestMethod ?? (requestContent != null ? "POST" : "GET")), GetUri(url, useSecureConnection));
                 if (requestContent != null)
                 {
                     request.Content = new StringContent(await requestContent.Serialize(), Encoding.UTF8, "application/json");
