@@ -7,9 +7,6 @@ namespace NTmdb.Fakes {
     /// <summary>
     ///Shim of class NTmdb.ApiConfiguration
     ///</summary>
-    [System.Diagnostics.DebuggerDisplay("Shim of ApiConfiguration")]
-    [System.Diagnostics.DebuggerNonUserCode()]
-    [Microsoft.QualityTools.Testing.Fakes.Shims.ShimClass(typeof(ApiConfiguration))]
     public partial class ShimApiConfiguration : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<ApiConfiguration> {
         
         public static partial class AllInstances {

@@ -5,6 +5,7 @@ namespace NTmdb.Fakes
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     
     /// <summary>Shim type for NTmdb.ApiConfiguration</summary>

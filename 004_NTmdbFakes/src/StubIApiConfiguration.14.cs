@@ -11,9 +11,6 @@ using String = global::System.String;
 namespace NTmdb.Fakes
 {
     /// <summary>Stub type of NTmdb.IApiConfiguration</summary>
-    [DebuggerDisplay("Stub of IApiConfiguration")]
-    [DebuggerNonUserCode]
-    [StubClass(typeof(global::NTmdb.IApiConfiguration))]
     public partial class StubIApiConfiguration : StubBase<global::NTmdb.IApiConfiguration>, IApiConfiguration
     {
         /// <summary>Gets or sets the sort by parameter name.</summary>

@@ -6,9 +6,6 @@ namespace NTmdb.Fakes
     /// <summary>
     /// Stub type of NTmdb.IApiConfiguration
     /// </summary>
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::NTmdb.IApiConfiguration))]
-    [global::System.Diagnostics.DebuggerDisplay("Stub of IApiConfiguration")]
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public partial class StubIApiConfiguration : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::NTmdb.IApiConfiguration>, IApiConfiguration
     {
 

@@ -5,9 +5,6 @@ using System.Diagnostics;
 namespace NTmdb.Fakes
 {
     /// <summary>Stub type of NTmdb.IApiConfiguration</summary>
-    [DebuggerDisplay("Stub of IApiConfiguration")]
-    [DebuggerNonUserCode]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::NTmdb.IApiConfiguration))]
     public partial class StubIApiConfiguration : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::NTmdb.IApiConfiguration>, global::NTmdb.IApiConfiguration
     {
         /// <summary>

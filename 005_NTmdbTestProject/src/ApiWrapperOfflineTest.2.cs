@@ -10,7 +10,6 @@ namespace NTmdb.TestProject
     /// Normally API wrapper should be (and is) fully tested using integration testing (facade level testing).
     /// These tests are checking whether query is composed accordingly to defined API endpoints.
     /// </summary>
-    [TestClass]
     public partial class ApiWrapperOfflineTest
     {
         #region Authentication

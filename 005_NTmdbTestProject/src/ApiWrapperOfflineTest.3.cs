@@ -7,7 +7,6 @@ using System.Globalization;
 
 namespace NTmdb.TestProject
 {
-    [TestClass]
     public partial class ApiWrapperOfflineTest
     {
         [TestMethod]

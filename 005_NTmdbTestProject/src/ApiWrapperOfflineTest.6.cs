@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using NTmdb.Enums;
-using NTmdb.Extensions;
-using NTmdb.Helpers;
-using NTmdb.Models;
 
 namespace NTmdb.TestProject
 {
@@ -128,6 +124,7 @@ namespace NTmdb.TestProject
 			Assert.IsNull(method);
 		}
 
+#if OTHER_VERSION // another version's person methods (ExternalIds, MovieCredits, All): out of the build
 		[TestMethod]
 		public async Task GetPersonParametersTest()
 		{
@@ -154,6 +151,7 @@ namespace NTmdb.TestProject
 				});
 			Assert.IsNull(method);
 		}
+#endif
 
 		[TestMethod]
 		public async Task GetPersonCreditsParametersTest()

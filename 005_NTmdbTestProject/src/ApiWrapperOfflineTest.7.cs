@@ -8,7 +8,6 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace NTmdb.TestProject
 {
-	[TestClass]
 	public partial class ApiWrapperOfflineTest
 	{
 		/// <summary>

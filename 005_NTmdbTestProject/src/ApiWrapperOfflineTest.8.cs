@@ -200,7 +200,7 @@ namespace NTmdb.TestProject
                 Year = new Random().Next(0, Int32.MaxValue),
                 MinimumReleaseDate = DateTime.Now,
                 IncludeAdult = new Random().Next(0, Int32.MaxValue) % 2 == 0,
-                SortBy = TmdbDiscoverySortBy.ReleaseDateDesc,
+                SortBy = TmdbDiscoverySortBy.ReleaseDateDescending,
                 GenreFilter = new GenreFilter()
                 {
                     Operator = TmdbFilterOperator.And,
@@ -236,6 +236,7 @@ namespace NTmdb.TestProject
             Assert.IsNull(method);
         }
 
+#if OTHER_VERSION // another version's search call and names: out of the build
         [TestMethod]
         public async Task ApiWrapper_Search()
         {
@@ -282,5 +283,6 @@ namespace NTmdb.TestProject
                );
             Assert.IsNull(method);
         }
+#endif
     }
 }

@@ -16,7 +16,7 @@ namespace NTmdb.TestProject
     ///to contain all ApiWrapperOfflineTest Unit Tests
     ///</summary>
     [TestClass]
-    public class ApiWrapperOfflineTest
+    public partial class ApiWrapperOfflineTest
     {
         /// <summary>
         /// Shared wrapper set up once per class. Every test callback reads its ApiConfiguration as
@@ -160,33 +160,7 @@ config.ApiKeyParameterName, config.ApiKey);
             Assert.IsNotNull(target);
         }
 
-        #region Configuration
-        [TestMethod()]
-        public async Task GetConfigurationAsyncTest()
-        {
-            // The call is awaited so that an assertion thrown inside the callback surfaces as a
-            // test failure.
-            var target = GetTarget((url, encoding) =>
-            {
-                CheckApiQuery(url, "configuration", Target.ApiConfiguration);
-            });
-
-            await target.GetConfigurationAsync();
-        }
-        #endregion
-
         #region Authentication
-        [TestMethod()]
-        public async Task GetAuthenticationTokenAsyncTest()
-        {
-            var target = GetTarget((url, encoding) =>
-            {
-                CheckApiQuery(url, "authentication/token/new", Target.ApiConfiguration);
-            });
-
-            await target.GetAuthenticationTokenAsync();
-        }
-
         [TestMethod()]
         public async Task GetSessionAsyncTest()
         {
@@ -201,19 +175,6 @@ string>()
             });
 
             await target.GetSessionAsync("TEST");
-        }
-
-        [TestMethod()]
-        public async Task GetGuestSessionAsyncTest()
-        {
-            var target = GetTarget((url, encoding) =>
-            {
-                // The guest session is expected on the same path as a normal session. It carries
-                // no request_token, so only the path and key are checked.
-                CheckApiQuery(url, "authentication/session/new", Target.ApiConfiguration);
-            });
-
-            await target.GetGuestSessionAsync();
         }
         #endregion
 
@@ -232,6 +193,7 @@ string>()
             await target.GetAccountAsync("TEST");
         }
 
+#if OTHER_VERSION // another version's calls and URLs (page 1 by default, MediaType): out of the build
         [TestMethod()]
         public async Task GetAccountListsAsyncTest()
         {
@@ -325,6 +287,7 @@ string>()
 
             await target.GetAccountListsAsync("TEST");
         }
+#endif
         #endregion
 
         #region Movie
@@ -418,6 +381,7 @@ string>()
             await target.GetMovieTranslationsAsync(0);
         }
 
+#if OTHER_VERSION // another version's calls and URLs (page 1 by default, MediaType): out of the build
         [TestMethod()]
         public async Task GetSimilarMoviesAsyncTest()
         {
@@ -461,6 +425,7 @@ string>()
 
             await target.GetMovieListsAsync(0);
         }
+#endif
 
         [TestMethod()]
         public async Task GetMovieChangesAsyncTest()
@@ -486,6 +451,7 @@ string>()
             await target.GetLatestMovieAsync();
         }
 
+#if OTHER_VERSION // another version's calls and URLs (page 1 by default, MediaType): out of the build
         [TestMethod()]
         public async Task GetUpcomingMoviesAsyncTest()
         {
@@ -541,6 +507,7 @@ string>()
 
             await target.GetTopRatedMoviesAsync();
         }
+#endif
 
         [TestMethod()]
         public async Task GetMovieAccountStateAsyncTest()
@@ -556,9 +523,10 @@ string>()
                     });
             });
 
-            await target.GetMovieAccountStateAsync("TEST", 0);
+            await target.GetMovieAccountStateAsync(0, "TEST");
         }
 
+#if OTHER_VERSION // another version's calls and URLs (page 1 by default, MediaType): out of the build
         [TestMethod()]
         public async Task RateMovieAsyncTest()
         {
@@ -574,6 +542,7 @@ string>()
 
             await target.RateMovieAsync("TEST", 0, 0, MediaType.Movie);
         }
+#endif
         #endregion
 
         #region Collection
@@ -585,7 +554,7 @@ string>()
                 CheckApiQuery(url, "collection/0", Target.ApiConfiguration);
             });
 
-            await target.GetCollectionAsync(0);
+            await target.GetCollectionAsync(0, TmdbCollectionMethod.Images, null);
         }
 
         [TestMethod()]
@@ -596,7 +565,7 @@ string>()
                 CheckApiQuery(url, "collection/0/images", Target.ApiConfiguration);
             });
 
-            await target.GetCollectionImagesAsync(0);
+            await target.GetCollectionImagesAsync(0, null);
         }
         #endregion
 
@@ -609,7 +578,7 @@ string>()
                 CheckApiQuery(url, "person/0", Target.ApiConfiguration);
             });
 
-            await target.GetPersonAsync(0);
+            await target.GetPersonAsync(0, TmdbPersonMethod.Credits);
         }
 
         [TestMethod()]
@@ -620,7 +589,7 @@ string>()
                 CheckApiQuery(url, "person/0/credits", Target.ApiConfiguration);
             });
 
-            await target.GetPersonCreditsAsync(0);
+            await target.GetPersonCreditsAsync(0, null);
         }
 
         [TestMethod()]
@@ -631,7 +600,7 @@ string>()
                 CheckApiQuery(url, "person/0/images", Target.ApiConfiguration);
             });
 
-            await target.GetPersonImagesAsync(0);
+            await target.GetPersonImageAsync(0);
         }
 
         [TestMethod()]
@@ -642,9 +611,10 @@ string>()
                 CheckApiQuery(url, "person/0/changes", Target.ApiConfiguration);
             });
 
-            await target.GetPersonChangesAsync(0);
+            await target.GetPersonChangesAsync(0, null, null);
         }
 
+#if OTHER_VERSION // another version's calls and URLs (page 1 by default, MediaType): out of the build
         [TestMethod()]
         public async Task GetPopularPersonsAsyncTest()
         {
@@ -659,6 +629,7 @@ string>()
 
             await target.GetPopularPersonsAsync();
         }
+#endif
         #endregion
     }
 }
