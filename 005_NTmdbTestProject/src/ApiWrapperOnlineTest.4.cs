@@ -120,13 +120,5 @@ namespace NTmdb.TestProject
             Assert.IsTrue(result.Keywords.Any(), "Does the movie has any keywords?");
         }
 
-        public async System.Threading.Tasks.Task GetMovieReleasesAsync()
-        {
-            var call = await Target.GetMovieReleasesAsync(550);
-            CheckGenericResult(call);
-            var result = call.Result;
-            Assert.AreEqual(550, result.Id);
-            Assert.IsTrue(result.Countries.Any(), "Does the movie has any countries?");
-        }
     }
 }

@@ -168,7 +168,7 @@ namespace NTmdb.TestProject
 			Assert.AreEqual(1, personList.PageNumber);
 			Assert.IsTrue(personList.TotalPages > 0);
 			Assert.IsTrue(personList.TotalResults > 0);
-			Assert.IsTrue(personList.Persons.Any());
+			Assert.IsTrue(personList.People.Any());
 		}
 	}
 }

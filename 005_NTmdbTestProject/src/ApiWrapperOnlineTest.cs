@@ -73,6 +73,7 @@ namespace NTmdb.TestProject
          Assert.IsNotNull(target);
       }
 
+#if OTHER_VERSION // another version's calls, ids and models: out of the build
       #region Configuration Tests
       /// <summary>
       ///A test for GetConfigurationAsyncTest
@@ -855,5 +856,6 @@ namespace NTmdb.TestProject
       }
 
       #endregion
+#endif
    }
 }

@@ -9,7 +9,6 @@ namespace NTmdb.TestProject
     /// This is a test class for TmdbAbstractionTest and is intended
     /// to contain all TmdbAbstractionTest Unit Tests.
     /// </summary>
-    [TestClass]
     public partial class TmdbAbstractionTest
     {
         #region Account

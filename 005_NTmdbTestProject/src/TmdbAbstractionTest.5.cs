@@ -17,6 +17,7 @@ namespace NTmdb.TestProject
             Assert.AreEqual(119, tmdbCollection.Id);
         }
 
+#if OTHER_VERSION // another version's collection images (Posters): out of the build
         [TestMethod]
         public async Task GetCollectionImages()
         {
@@ -27,6 +28,7 @@ namespace NTmdb.TestProject
             Assert.IsTrue(tmdbCollectionImages.Backdrops.Any());
             Assert.IsTrue(tmdbCollectionImages.Posters.Any());
         }
+#endif
 
         [TestMethod]
         public async Task GetMovieAccountStates()

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 
 namespace NTmdb.TestProject
 {
-    [TestClass]
     public partial class TmdbAbstractionTest
     {
         private async Task GetMovieTest()

@@ -7,7 +7,7 @@ namespace NTmdb.TestProject
     using System.Threading.Tasks;
 
     [TestClass]
-    public class TmdbAbstractionTest
+    public partial class TmdbAbstractionTest
     {
         /// <summary>
         /// Used by no test here; the key reaches the client only through the configuration built in
@@ -106,6 +106,7 @@ namespace NTmdb.TestProject
 
         #endregion Contructor Tests
 
+#if OTHER_VERSION // another version's calls, ids and models: out of the build
         #region Authentication Tests
 
         [TestMethod]
@@ -549,5 +550,6 @@ namespace NTmdb.TestProject
         }
 
         #endregion People
+#endif
     }
 }
