@@ -1,6 +1,4 @@
 using NTmdb;
-using NTmdb.Abstraction;
-using NTmdb.Common;
 using NTmdb.Net;
 using System;
 using System.Threading.Tasks;
@@ -29,35 +27,35 @@ namespace TestProject {
                 ApiKey = "YOUR_API_KEY",
                 ApiUrl = "http://api.themoviedb.org/3",
                 ConfigurationMethodName = "configuration",
-                AuthenticationTokenMethodName = "authentication/token/new",
-                SessionMethodName = "authentication/session/new",
-                RequestTokenParameterName = "request_token",
-                GuestSessionMethodName = "authentication/guest_session/new",
+                NewAuthenticationTokenMethodName = "authentication/token/new",
+                NewSessionMethodName = "authentication/session/new",
+                AuthenticationTokenParameterName = "request_token",
+                NewGuestSessionMethodName = "authentication/guest_session/new",
                 JsonDateTimePattern = "yyyy-MM-dd HH:mm:ss 'UTC'",
                 JsonDatePattern = "yyyy-MM-dd",
 
                 // Movies
-                MovieMethodName = "movie/{0}",
+                GetMovieMethodName = "movie/{0}",
                 LanguageParameterName = "language",
-                AlternativeTitlesMethodName = "movie/{0}/alternative_titles",
+                MovieAlternativeTitlesMethodName = "movie/{0}/alternative_titles",
                 CountryParameterName = "country",
-                CastMethodName = "movie/{0}/casts",
+                MovieCastMethodName = "movie/{0}/casts",
                 ImagesMethodName = "movie/{0}/images",
-                KeywordsMethodName = "movie/{0}/keywords",
-                ReleasesMethodName = "movie/{0}/releases",
-                TrailersMethodName = "movie/{0}/trailers",
-                TranslationsMethodName = "movie/{0}/translations",
+                MovieKeywordsMethodName = "movie/{0}/keywords",
+                MovieReleasesMethodName = "movie/{0}/releases",
+                MovieTrailersMethodName = "movie/{0}/trailers",
+                MovieTranslationsMethodName = "movie/{0}/translations",
                 SimilarMoviesMethodName = "movie/{0}/similar_movies",
-                ReviewsMethodName = "movie/{0}/reviews",
+                MovieReviewsMethodName = "movie/{0}/reviews",
                 PageParameterName = "page",
-                ListsMethodName = "movie/{0}/lists",
-                ChangesMethodName = "movie/{0}/changes",
+                MovieListsMethodName = "movie/{0}/lists",
+                MovieChangesMethodName = "movie/{0}/changes",
                 EndDateParameterName = "end_date",
                 StartDateParameterName = "start_date",
-                LatestMethodName = "movie/latest",
+                LatestMoviesMethodName = "movie/latest",
                 UpcomingMethodName = "movie/upcoming",
             };
-            var b = await vww.GetUpcomingAsync(null, null);
+            var b = await vww.GetUpcomingMoviesAsync(null, null);
         }
     }
 }
