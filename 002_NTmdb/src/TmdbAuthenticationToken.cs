@@ -40,8 +40,7 @@ namespace NTmdb
         /// </summary>
         public bool? GetIsExpired(string pattern)
         {
-            DateTime? date = GetExpireDate(pattern);
-            return date.HasValue ? date.Value < DateTime.UtcNow : (bool?)null;
+            return TmdbDate.IsPast(ExpiresAtString, pattern);
         }
     }
 }

@@ -20,5 +20,14 @@ namespace NTmdb
             }
             return null;
         }
+
+        /// <summary>
+        /// Whether the date in value is past; null when it is missing or doesn't parse.
+        /// </summary>
+        internal static bool? IsPast(string value, string pattern)
+        {
+            DateTime? date = Parse(value, pattern);
+            return date.HasValue ? date.Value < DateTime.UtcNow : (bool?)null;
+        }
     }
 }
