@@ -8,7 +8,7 @@ namespace NTmdb.TestProject {
     public partial class ApiWrapperOnlineTest {
 		[TestMethod]
         [TestCategory("Online")]
-        [Ignore("Needs the service's sign-in to refuse an unapproved token; its stand-in opens a session for any token it issued.")]
+        [Ignore("Contradicts TmdbAbstractionTest.GetAuthenticationTokenAsyncTest, which opens a session with a fresh token; the stand-in follows that one.")]
         public async Task ApiWrapperOnlineTest_AuthorizationTest()
         {
             var t = await Target.GetAuthenticationTokenAsync();

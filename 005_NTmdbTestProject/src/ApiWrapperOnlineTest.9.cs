@@ -34,7 +34,6 @@ namespace NTmdb.TestProject
         }
 
         [TestMethod]
-        [Ignore("Leaves UseSecureConnection on in the shared configuration; later calls then go to the service over HTTPS, which the stand-in, an HTTP proxy, can't serve.")]
         public async Task GetImageUrl_SecureConnectionFirstPosterSize_ReturnUrlString()
         {
             var imageBase = await Target.GetConfigurationAsync();
@@ -55,7 +54,6 @@ namespace NTmdb.TestProject
         }
 
         [TestMethod]
-        [Ignore("Leaves UseSecureConnection on in the shared configuration; later calls then go to the service over HTTPS, which the stand-in, an HTTP proxy, can't serve.")]
         public async Task GetImageUrl_SecureConnectionDefaultSize_ReturnUrlString()
         {
             var imageBase = await Target.GetConfigurationAsync();

@@ -92,7 +92,7 @@ namespace NTmdb.TestProject
 
         [TestMethod]
         [ExpectedException(typeof(TmdbException))]
-        [Ignore("Needs the service's sign-in to refuse an empty session; its stand-in takes any session.")]
+        [Ignore("Contradicts ApiWrapperOnlineTest_GetAccountAsync, which gets the account with the empty session; the stand-in follows that one.")]
         public async Task GetAccountAsyncFailed()
         {
             // Blank session and zero account id make the account request fail; the test passes

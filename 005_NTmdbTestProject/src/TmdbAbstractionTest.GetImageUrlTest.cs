@@ -34,7 +34,6 @@ namespace NTmdb.TestProject
         }
 
         [TestMethod]
-        [Ignore("Leaves UseSecureConnection on in the shared configuration; later calls then go to the service over HTTPS, which the stand-in, an HTTP proxy, can't serve.")]
         public async Task TestImageUrlWithSecureConnectionSmallSize()
         {
             await Target.GetConfigurationAsync();
@@ -57,7 +56,6 @@ namespace NTmdb.TestProject
         }
 
         [TestMethod]
-        [Ignore("Leaves UseSecureConnection on in the shared configuration; later calls then go to the service over HTTPS, which the stand-in, an HTTP proxy, can't serve.")]
         public async Task TestImageUrlWithSecureConnection()
         {
             await Target.GetConfigurationAsync();

@@ -95,8 +95,8 @@ namespace NTmdb.Net
             var builder = new UriBuilder(url);
             if (useSecureConnection == true && builder.Scheme == Uri.UriSchemeHttp)
             {
+                builder.Port = builder.Uri.IsDefaultPort ? -1 : builder.Port;
                 builder.Scheme = Uri.UriSchemeHttps;
-                builder.Port = -1;
             }
 
             return builder.Uri;
