@@ -30,7 +30,7 @@ namespace NTmdb
         /// </summary>
         public static Task<T> Deserialize<T>(string jsonContent) where T : class, new()
         {
-            return Task.Run(() => JsonModelBase<T>.Desterilize(jsonContent));
+            return Task.Run(() => JsonModelBase<T>.Desterilize(typeof(T) == typeof(TmdbMovieAccountStates) ? TmdbMovieAccountStates.TypeRating(jsonContent) : jsonContent));
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
 
 namespace NTmdb
 {
@@ -36,7 +37,7 @@ namespace NTmdb
         private object RatedValue { get; set; }
 
         /// <summary>
-        /// Gets the rating when it was read with its type; otherwise null.
+        /// Gets the user's rating; null when the movie is not rated.
         /// </summary>
         public TmdbMovieRatingRequest RatingRequest
         {
@@ -48,5 +49,13 @@ namespace NTmdb
         /// </summary>
         [DataMember(Name = "watchlist")]
         public bool Watchlist { get; set; }
+
+        /// <summary>
+        /// Gives a "rated" object the type hint without which the JSON serializer reads it as a bare object.
+        /// </summary>
+        internal static string TypeRating(string json)
+        {
+            return Regex.Replace(json, "(\"rated\"\\s*:\\s*\\{)(?=\\s*\")", "$1\"__type\":\"TmdbMovieRatingRequest:#NTmdb\",");
+        }
     }
 }

@@ -36,10 +36,14 @@ namespace NTmdb.TestProject
             // The account id must be set before the call, as the account-states request is made
             // for that account.
             Target.AccountId = AccountId;
+            // The rating must come back as a TmdbMovieRatingRequest, and a movie not rated as false.
+            await Target.RateMovieAsync(550, 7.5);
 
             var tmdbAccountStates = await Target.GetMovieAccountStateAsync(550);
 
             Assert.AreEqual(550, tmdbAccountStates.Id);
+            Assert.AreEqual(7.5, tmdbAccountStates.RatingRequest.Value);
+            Assert.IsFalse((await Target.GetMovieAccountStateAsync(120)).RatedByUser);
         }
 
         [TestMethod]
