@@ -29,8 +29,8 @@ namespace CommandLineSample
             // Keeps the console app running
             System.Console.WriteLine("Press Escape to exit.");
 
-            // Any key other than Escape prints a dot and keeps the process alive, so output from
-            // downloads still running stays visible.
+            // Any key other than Escape prints a dot and keeps the process alive, so the output of
+            // the downloads stays visible.
             while (System.Console.ReadKey().Key != ConsoleKey.Escape)
             {
                 System.Console.WriteLine(".");
@@ -399,17 +399,17 @@ namespace CommandLineSample
             // Every id from 0 up to but not including 500000 is requested, and an id with no movie
             // behind it is reported through the catch block below. The loop bound and the degree
             // of parallelism are independent: at most 200 bodies are started at once.
-            Parallel.For(0, 500000, new ParallelOptions { MaxDegreeOfParallelism = 200 }, async (i) =>
+            Parallel.For(0, 500000, new ParallelOptions { MaxDegreeOfParallelism = 200 }, (i) =>
             {
                 try
                 {
-                    var r = await tmdb.GetMovieAsync(i, TmdbMovieMethod.Images);
+                    var r = tmdb.GetMovieAsync(i, TmdbMovieMethod.Images).GetAwaiter().GetResult();
 
                     // Posters and backdrops are checked separately, so a movie with only one kind
                     // of image still has that kind downloaded.
                     if (r.Images != null && r.Images.Posters.Any())
                     {
-                        Parallel.ForEach(r.Images.Posters, async (image) =>
+                        Parallel.ForEach(r.Images.Posters, (image) =>
                         {
                             // The base URL and the file path are joined with "/original/", so the
                             // full-size image is requested, not a resized variant.
@@ -419,21 +419,21 @@ namespace CommandLineSample
                             // movies and between image kinds. Slashes in the service path become
                             // underscores so the path fits into one flat file name under
                             // C:\Temp\Img.
-                            var result = await wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Poster_{image.FilePath.Replace('/', '_')}");
+                            var result = wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Poster_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
                             Console.WriteLine("Saved file: {0}", result.FilePath);
                         });
                     }
 
                     if (r.Images != null && r.Images.Backdrops.Any())
                     {
-                        Parallel.ForEach(r.Images.Backdrops, async (image) =>
+                        Parallel.ForEach(r.Images.Backdrops, (image) =>
                         {
                             var url = $"{tmdbConfig.ImageConfiguration.BaseUrl}/original/{image.FilePath}";
 
                             // Backdrops use the same naming scheme as posters with a Backdrop tag,
                             // so a poster and a backdrop with the same file path do not overwrite
                             // each other.
-                            var result = await wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Backdrop_{image.FilePath.Replace('/', '_')}");
+                            var result = wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Backdrop_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
                             Console.WriteLine("Saved file: {0}", result.FilePath);
                         });
                     }
@@ -442,7 +442,7 @@ namespace CommandLineSample
                 catch (Exception e)
                 {
                     // The id is printed first, so a failed id can be found in the console output.
-                    Console.WriteLine("\t\t\t{0} Failed - {1}", i, e.InnerException.Message);
+                    Console.WriteLine("\t\t\t{0} Failed - {1}", i, (e.InnerException ?? e).Message);
                 }
 
             });

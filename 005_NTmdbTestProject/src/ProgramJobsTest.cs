@@ -44,6 +44,13 @@ namespace NTmdb.TestProject
 
             tmdb.ThrowException = false;
             Assert.IsNull(await tmdb.GetMovieAsync(1, TmdbMovieMethod.Images));
+
+            // The sample's own job returns only once every file is saved.
+            var saved = $"C:\\Temp\\Img\\550_Poster_{image.FilePath.Replace('/', '_')}";
+            File.Delete(saved);
+            await CommandLineSample.Program.DownloadImages();
+            Assert.IsTrue(File.Exists(saved));
+            File.Delete(saved);
         }
 
         [TestMethod]
