@@ -219,7 +219,7 @@ namespace NTmdb.TestProject
 			Action<string> checkParameter = parameterName =>
 			{
 				if (parameters.ContainsKey(parameterName))
-					Assert.AreEqual(parameters[parameterName], WebUtility.UrlEncode(urlParameters[parameterName]));
+					Assert.AreEqual(parameters[parameterName], WebUtility.UrlDecode(urlParameters[parameterName]));
 				else
 					Assert.IsNull(urlParameters[parameterName]);
 			};
