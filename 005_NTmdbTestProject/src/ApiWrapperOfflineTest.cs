@@ -51,8 +51,8 @@ namespace NTmdb.TestProject
             // configuration and never send a request through it.
             Target = new ApiWrapper() { ApiClient = new ApiClientNet() };
             var config = new ApiConfiguration();
-            // Default values here are restored with a null argument, unlike GetTarget, which
-            // passes a fresh Guid.
+            // Default values here are restored with a null argument; GetTarget passes on the key
+            // this gives.
             config.RestoreDefaultValues(null);
             Target.ApiConfiguration = config;
         }
@@ -102,9 +102,9 @@ htcache) =>
             // requests.
             var api = new ApiWrapper();
             var config = new ApiConfiguration();
-            // A new Guid is passed on every call, so each wrapper gets its own value from
-            // RestoreDefaultValues.
-            config.RestoreDefaultValues(Guid.NewGuid().ToString());
+            // The shared configuration's key is passed, so each wrapper builds URLs with the key the
+            // callbacks expect.
+            config.RestoreDefaultValues(Target.ApiConfiguration.ApiKey);
             api.ApiConfiguration = config;
             // The fake client replaces the network, so the wrapper's URL building is the only real
             // code exercised.
