@@ -44,7 +44,7 @@ namespace NTmdb.TestProject
             var configuration = new ApiConfiguration();
             // The configuration must be set up before it is assigned to the wrapper, because
             // Target is built from this wrapper on the next lines.
-            configuration.RestoreDefaultValues("");
+            configuration.RestoreDefaultValues(ApiKey);
 
             apiWrapper.ApiConfiguration = configuration;
             // Every live test shares this one client with a 30 timeout. ThrowException is set so
