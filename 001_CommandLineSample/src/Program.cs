@@ -202,8 +202,7 @@ namespace CommandLineSample
 
             tmdbApiWrapper.ApiConfiguration = config;
 
-            var tmdb = tmdbApiWrapper;
-            TmdbAuthenticationToken token = await tmdb.GetAuthenticationTokenAsync().UnwrapOrThrow();
+            TmdbAuthenticationToken token = await tmdbApiWrapper.GetAuthenticationTokenAsync().UnwrapOrThrow();
 
             // The session result is kept wrapped, so a failure here does not throw.
             TmdbResult<TmdbSession> session = await tmdbApiWrapper.GetSessionAsync(token.Token);
@@ -388,7 +387,7 @@ namespace CommandLineSample
             var tmdbConfig = await tmdb.GetConfigurationAsync();
             // This separate client is used only for file downloads, and every parallel body shares
             // this one instance.
-            var wrapper = new ApiClientNet();
+            var apiClient = new ApiClientNet();
 
             // Both limits are raised so the many concurrent requests are not held back by the
             // default worker pool size or by the per-host connection cap of the HTTP stack. These
@@ -419,7 +418,7 @@ namespace CommandLineSample
                             // movies and between image kinds. Slashes in the service path become
                             // underscores so the path fits into one flat file name under
                             // C:\Temp\Img.
-                            var result = wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Poster_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
+                            var result = apiClient.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Poster_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
                             Console.WriteLine("Saved file: {0}", result.FilePath);
                         });
                     }
@@ -433,7 +432,7 @@ namespace CommandLineSample
                             // Backdrops use the same naming scheme as posters with a Backdrop tag,
                             // so a poster and a backdrop with the same file path do not overwrite
                             // each other.
-                            var result = wrapper.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Backdrop_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
+                            var result = apiClient.DownloadFileAsync(url, $"C:\\Temp\\Img\\{i}_Backdrop_{image.FilePath.Replace('/', '_')}").GetAwaiter().GetResult();
                             Console.WriteLine("Saved file: {0}", result.FilePath);
                         });
                     }

@@ -18,11 +18,11 @@ namespace TestProject {
             Console.ReadKey();
         }
         public static async Task MainAsync(string[] args) {
-            ApiWrapper vww = new ApiWrapper();
-            vww.ApiClient = new ApiClientNet();
+            ApiWrapper apiWrapper = new ApiWrapper();
+            apiWrapper.ApiClient = new ApiClientNet();
             // Each "{0}" in a method name is a format placeholder filled per request. The quoted
             // 'UTC' in the date-time pattern is a literal suffix, not a time-zone specifier.
-            vww.ApiConfiguration = new ApiConfiguration {
+            apiWrapper.ApiConfiguration = new ApiConfiguration {
                 ApiKeyParameterName = "api_key",
                 ApiKey = "YOUR_API_KEY",
                 ApiUrl = "http://api.themoviedb.org/3",
@@ -55,7 +55,7 @@ namespace TestProject {
                 LatestMoviesMethodName = "movie/latest",
                 UpcomingMethodName = "movie/upcoming",
             };
-            var b = await vww.GetUpcomingMoviesAsync(null, null);
+            await apiWrapper.GetUpcomingMoviesAsync(null, null);
         }
     }
 }
