@@ -53,7 +53,7 @@ namespace NTmdb.Fakes
         /// </summary>
         public static IShimBehavior Behavior
         {
-            // Sets the fallback for every TmdbAccountAlternativeTitle member without its own shim.
+            // Sets the fallback for every TmdbAlternativeTitle member without its own shim.
             // Both BehaveAs methods assign through here, so the last call wins. The value cannot
             // be read back.
             set { ShimBehaviors.AttachToType(typeof(TmdbAlternativeTitle), value); }

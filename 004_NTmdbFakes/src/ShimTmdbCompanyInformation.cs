@@ -202,7 +202,7 @@ namespace NTmdb.Fakes
         #region AllInstances
 
         /// <summary>Provides access to aspects that affect all detoured instances</summary>
-        /// <remarks>These aspects are only applied for the current ShimContext</remarks>
+        /// <remarks>These aspects are only applied for the current ShimsContext</remarks>
         public static class AllInstances
         {
             #region Properties

@@ -119,7 +119,7 @@ namespace NTmdb.Fakes
         public static void BehaveAsCurrent() { Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy; }
 
         /// <summary>
-        /// Updates the behavior to the FakesProxyBehavior.NotImplemented behavior, which throws an exception if the runtime attempts to go into proxy methods that have not been concretized.
+        /// Updates the behavior to the ShimBehaviors.NotImplemented behavior, which throws an exception if the runtime attempts to go into proxy methods that have not been concretized.
         /// </summary>
         public static void BehaveAsNotImplemented() { Behavior = global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.NotImplemented; }
 
