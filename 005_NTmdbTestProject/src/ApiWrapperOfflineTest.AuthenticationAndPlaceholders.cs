@@ -74,8 +74,7 @@ namespace NTmdb.TestProject
 
             // A fresh GUID string gives a token that is unique per run, so a match in the query
             // cannot come from a default or cached value.
-            var guid = System.Guid.NewGuid();
-            var token = guid.ToString();
+            var token = System.Guid.NewGuid().ToString();
 
             await wrapper.GetSessionAsync(token);
 
