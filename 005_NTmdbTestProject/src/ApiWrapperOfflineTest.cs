@@ -60,7 +60,7 @@ namespace NTmdb.TestProject
         #region Fake
         /// <summary>
         /// Builds a Microsoft Fakes stub so that no request leaves the process. Each GetJsonAsync
-        /// overload hands the URL and encoding to the callback and returns nothing else.
+        /// overload hands the URL and request method to the callback and returns nothing else.
         /// </summary>
         public IApiClient GetFakeClient(Action<string, string> getJsonCallback)
         {
@@ -69,21 +69,21 @@ namespace NTmdb.TestProject
             // calls.
             var fakeClient = new StubIApiClient()
             {
-                GetJsonAsyncStringITmdbModelBaseStringNullableOfCacheLevelNullableOfTimeSpanNullableOfBoolean = (url, model, encoding, clevel, cduration, htcache) =>
+                GetJsonAsyncStringITmdbModelBaseStringNullableOfCacheLevelNullableOfTimeSpanNullableOfBoolean = (url, model, requestMethod, clevel, cduration, htcache) =>
                 {
                     // The callback runs synchronously inside the GetJsonAsync call. A failed
                     // assertion throws here, before any task is returned.
-                    getJsonCallback(url, encoding);
+                    getJsonCallback(url, requestMethod);
                     // The result is a completed task holding null, so these tests cover only the
                     // request, never the handling of a response.
                     return Task<IApiCallResult>.FromResult(default(IApiCallResult));
                 },
-                GetJsonAsyncStringStringNullableOfCacheLevelNullableOfTimeSpanNullableOfBoolean = (url, encoding, clevel, cduration,
+                GetJsonAsyncStringStringNullableOfCacheLevelNullableOfTimeSpanNullableOfBoolean = (url, requestMethod, clevel, cduration,
 htcache) =>
                 {
                     // Same as the model-typed overload: record the call, then hand back a null
                     // result.
-                    getJsonCallback(url, encoding);
+                    getJsonCallback(url, requestMethod);
                     return Task<IApiCallResult>.FromResult(default(IApiCallResult));
                 }
             };
@@ -164,7 +164,7 @@ config.ApiKeyParameterName, config.ApiKey);
         [TestMethod()]
         public async Task GetSessionAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // The token passed to GetSessionAsync must come back unchanged as request_token.
                 CheckApiQuery(url, "authentication/session/new", Target.ApiConfiguration, new Dictionary<string,
@@ -182,7 +182,7 @@ string>()
         [TestMethod()]
         public async Task GetAccountAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "account", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -197,7 +197,7 @@ string>()
         [TestMethod()]
         public async Task GetAccountListsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // With no page argument given, the wrapper is expected to send page=1. The account
                 // segment is expected to be 0.
@@ -214,7 +214,7 @@ string>()
         [TestMethod()]
         public async Task SetFavoriteAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // For setting a favourite, only session_id is expected in the query. The media
                 // type and flag are not expected as query parameters.
@@ -230,7 +230,7 @@ string>()
         [TestMethod()]
         public async Task SetWatchListAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // Same rule as for favourites: only session_id is expected besides the key.
                 CheckApiQuery(url, "account/0/watchlist", Target.ApiConfiguration, new Dictionary<string, string>() 
@@ -245,7 +245,7 @@ string>()
         [TestMethod()]
         public async Task GetAccountFavoriteMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "account/0/favorite/movies", Target.ApiConfiguration, new Dictionary<string,
 string>() 
@@ -260,7 +260,7 @@ string>()
         [TestMethod()]
         public async Task GetAccountRatedMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "account/0/rated/movies", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -274,7 +274,7 @@ string>()
         [TestMethod()]
         public async Task GetAccountWatchListAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // This test calls GetAccountListsAsync and expects the same URL as
                 // GetAccountListsAsyncTest.
@@ -294,7 +294,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // Id 0 must appear in the path as "0". The null parameter list means no further
                 // query parameters are checked.
@@ -307,7 +307,7 @@ string>()
         [TestMethod()]
         public async Task GetAlternativeMovieTitlesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/alternative_titles", Target.ApiConfiguration);
             });
@@ -318,7 +318,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieCastAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/casts", Target.ApiConfiguration);
             });
@@ -329,7 +329,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieImagesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/images", Target.ApiConfiguration);
             });
@@ -340,7 +340,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieKeywordsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/keywords", Target.ApiConfiguration);
             });
@@ -351,7 +351,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieReleasesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/releases", Target.ApiConfiguration);
             });
@@ -362,7 +362,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieTrailersAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/trailers", Target.ApiConfiguration);
             });
@@ -373,7 +373,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieTranslationsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/translations", Target.ApiConfiguration);
             });
@@ -385,7 +385,7 @@ string>()
         [TestMethod()]
         public async Task GetSimilarMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // Paged movie lists are expected to default to page=1 when no page is passed.
                 CheckApiQuery(url, "movie/0/similar_movies", Target.ApiConfiguration, new Dictionary<string,
@@ -401,7 +401,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieReviewsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/reviews", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -415,7 +415,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieListsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/lists", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -430,7 +430,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieChangesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/0/changes", Target.ApiConfiguration);
             });
@@ -441,7 +441,7 @@ string>()
         [TestMethod()]
         public async Task GetLatestMovieAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // This method takes no id, so "latest" fills the path segment where an id would
                 // be.
@@ -455,7 +455,7 @@ string>()
         [TestMethod()]
         public async Task GetUpcomingMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/upcoming", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -469,7 +469,7 @@ string>()
         [TestMethod()]
         public async Task GetNowPlayingmoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/now_playing", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -483,7 +483,7 @@ string>()
         [TestMethod()]
         public async Task GetPopularMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/popular", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -497,7 +497,7 @@ string>()
         [TestMethod()]
         public async Task GetTopRatedMoviesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "movie/top_rated", Target.ApiConfiguration, new Dictionary<string, string>() 
                     { 
@@ -512,7 +512,7 @@ string>()
         [TestMethod()]
         public async Task GetMovieAccountStateAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // Account state for a movie needs the session in the query, with the movie id in
                 // the path.
@@ -530,7 +530,7 @@ string>()
         [TestMethod()]
         public async Task RateMovieAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // The rating value and media type are not expected in the query. Only session_id
                 // is, alongside the key.
@@ -549,7 +549,7 @@ string>()
         [TestMethod()]
         public async Task GetCollectionAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "collection/0", Target.ApiConfiguration);
             });
@@ -560,7 +560,7 @@ string>()
         [TestMethod()]
         public async Task GetCollectionImagesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "collection/0/images", Target.ApiConfiguration);
             });
@@ -573,7 +573,7 @@ string>()
         [TestMethod()]
         public async Task GetPersonAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "person/0", Target.ApiConfiguration);
             });
@@ -584,7 +584,7 @@ string>()
         [TestMethod()]
         public async Task GetPersonCreditsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "person/0/credits", Target.ApiConfiguration);
             });
@@ -595,7 +595,7 @@ string>()
         [TestMethod()]
         public async Task GetPersonImageAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "person/0/images", Target.ApiConfiguration);
             });
@@ -606,7 +606,7 @@ string>()
         [TestMethod()]
         public async Task GetPersonChangesAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 CheckApiQuery(url, "person/0/changes", Target.ApiConfiguration);
             });
@@ -618,7 +618,7 @@ string>()
         [TestMethod()]
         public async Task GetPopularPersonsAsyncTest()
         {
-            var target = GetTarget((url, encoding) =>
+            var target = GetTarget((url, requestMethod) =>
             {
                 // Popular persons follow the same paging default as movie lists: page=1.
                 CheckApiQuery(url, "person/popular", Target.ApiConfiguration, new Dictionary<string, string>() 

@@ -341,9 +341,9 @@ namespace NTmdb.TestProject
 
             this.CheckGenericResult(result, true);
 
-            TmdbReview keyword = result.Result;
-            Assert.IsFalse(string.IsNullOrEmpty(keyword.AuthorName));
-            Assert.IsFalse(string.IsNullOrEmpty(keyword.Content));
+            TmdbReview review = result.Result;
+            Assert.IsFalse(string.IsNullOrEmpty(review.AuthorName));
+            Assert.IsFalse(string.IsNullOrEmpty(review.Content));
         }
 
         [TestMethod]
@@ -427,17 +427,17 @@ namespace NTmdb.TestProject
 
         public async Task GetImageUrlTest2()
         {
-            string filesize = null;
+            string filePath = null;
             // A null file path must give a null URL instead of throwing, for both overloads.
-            var imageData = await Target.GetImageUrlAsync(filesize, TmdbImage.ImageSizes.Backdrop);
+            var imageData = await Target.GetImageUrlAsync(filePath, TmdbImage.ImageSizes.Backdrop);
 
             Assert.IsTrue(imageData == null);
         }
 
         public async Task GetImageUrlTest3()
         {
-            string filesize = null;
-            var imageData = await Target.GetImageUrlAsync(filesize, TmdbImage.ImageSizes.Backdrop, true);
+            string filePath = null;
+            var imageData = await Target.GetImageUrlAsync(filePath, TmdbImage.ImageSizes.Backdrop, true);
 
             Assert.IsTrue(imageData == null);
         }
