@@ -120,5 +120,15 @@ namespace NTmdb.TestProject
             Assert.IsTrue(result.Keywords.Any(), "Does the movie has any keywords?");
         }
 
+#if OTHER_VERSION // another version's release model (Countries); GetMovieReleasesAsync is built from ApiWrapperOnlineTest.Movies.cs
+        public async System.Threading.Tasks.Task GetMovieReleasesAsync()
+        {
+            var call = await Target.GetMovieReleasesAsync(550);
+            CheckGenericResult(call);
+            var result = call.Result;
+            Assert.AreEqual(550, result.Id);
+            Assert.IsTrue(result.Countries.Any(), "Does the movie has any countries?");
+        }
+#endif
     }
 }

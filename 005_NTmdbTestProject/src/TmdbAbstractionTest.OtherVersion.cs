@@ -58,7 +58,7 @@ namespace NTmdb.TestProject
         public async Task DeleteListAsyncTest()
         {
             var mediaList = await Target.CreateListAsync(SessionId, "Example list", "This is an example of a list...", "en");
-            var result = await Target.RemoveItemFromListAsync(SessionId, mediaList.Id.ToString(), new SearchMovieItem { MediaId = 117170 });
+            var result = await Target.DeleteListAsync(SessionId, mediaList.Id.ToString());
             Assert.IsTrue(result);
         }
 
